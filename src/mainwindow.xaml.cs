@@ -682,6 +682,10 @@ namespace FamilyFued
                 team4Active = true;
                 team5Active = true;
                 team6Active = true;
+
+                NoanswerCountA = 0;
+                NoanswerCountB = 0;
+                NoanswerCountC = 0;
             }
             else
             {
@@ -2485,9 +2489,8 @@ namespace FamilyFued
                     {
                         trn = TURN.teamB;
                         txtTeamPlaying.Text = "Team B";
-                        // NoanswerCountA is raised here but never reset. After the first pass in
-                        // questions 1-2, the pass rule in playFaceOff applies to every later
-                        // face-off for Teams A and B.
+                        // NoanswerCountA is raised here and cleared by setQuestion, so the pass
+                        // rule in playFaceOff applies only to this question's face-off.
                         NoanswerCountA += 1;
                     }
                     else if (qrnd == QUESTIONROUND.FACEOFF && team2.team_round_mark > 0)
