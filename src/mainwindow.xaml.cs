@@ -2784,6 +2784,17 @@ namespace FamilyFued
             txtMark4.Text = Unknown2;
             txtMark5.Text = Unknown2;
 
+            // The last normal question may have collapsed some rows; the tie-breaker uses all five.
+            txtAnswer1.Visibility = Visibility.Visible;
+            txtAnswer2.Visibility = Visibility.Visible;
+            txtAnswer3.Visibility = Visibility.Visible;
+            txtAnswer4.Visibility = Visibility.Visible;
+            txtAnswer5.Visibility = Visibility.Visible;
+            txtMark1.Visibility = Visibility.Visible;
+            txtMark2.Visibility = Visibility.Visible;
+            txtMark3.Visibility = Visibility.Visible;
+            txtMark4.Visibility = Visibility.Visible;
+            txtMark5.Visibility = Visibility.Visible;
 
 
         }
@@ -2815,6 +2826,17 @@ namespace FamilyFued
             txtMark4.Text = Unknown2;
             txtMark5.Text = Unknown2;
 
+            // The last normal question may have collapsed some rows; the tie-breaker uses all five.
+            txtAnswer1.Visibility = Visibility.Visible;
+            txtAnswer2.Visibility = Visibility.Visible;
+            txtAnswer3.Visibility = Visibility.Visible;
+            txtAnswer4.Visibility = Visibility.Visible;
+            txtAnswer5.Visibility = Visibility.Visible;
+            txtMark1.Visibility = Visibility.Visible;
+            txtMark2.Visibility = Visibility.Visible;
+            txtMark3.Visibility = Visibility.Visible;
+            txtMark4.Visibility = Visibility.Visible;
+            txtMark5.Visibility = Visibility.Visible;
 
 
         }

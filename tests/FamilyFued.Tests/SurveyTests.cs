@@ -50,8 +50,8 @@ namespace FamilyFued.Tests
                     Assert.True(q.Marks[j - 1] >= q.Marks[j], "marks out of order in: " + q.Question);
                 }
             }
-            // Question 6 and the tie-breaker fill all five rows: setTieBreaker reads five answers
-            // and does not show again rows that question 6 hid.
+            // The tie-breaker fills all five rows: setQuestion reads five answers for it. Question 6
+            // has five as well, as the README's survey layout gives.
             Assert.Equal(5, queAns[5].Answers.Count);
             Assert.Equal(5, queAns[6].Answers.Count);
         }
